@@ -146,6 +146,30 @@ namespace TimeMyProject
 		private System.Windows.Forms.Label _Label19;
 		[AccessedThroughProperty("GiveFeedbackToolStripMenuItem")]
 		private System.Windows.Forms.ToolStripMenuItem _GiveFeedbackToolStripMenuItem;
+		[AccessedThroughProperty("Label20")]
+		private System.Windows.Forms.Label _Label20;
+		[AccessedThroughProperty("Label21")]
+		private System.Windows.Forms.Label _Label21;
+		[AccessedThroughProperty("Label22")]
+		private System.Windows.Forms.Label _Label22;
+		[AccessedThroughProperty("Label23")]
+		private System.Windows.Forms.Label _Label23;
+		[AccessedThroughProperty("Label24")]
+		private System.Windows.Forms.Label _Label24;
+		[AccessedThroughProperty("Label25")]
+		private System.Windows.Forms.Label _Label25;
+		[AccessedThroughProperty("Label26")]
+		private System.Windows.Forms.Label _Label26;
+		[AccessedThroughProperty("Label27")]
+		private System.Windows.Forms.Label _Label27;
+		[AccessedThroughProperty("Label28")]
+		private System.Windows.Forms.Label _Label28;
+		[AccessedThroughProperty("Label29")]
+		private System.Windows.Forms.Label _Label29;
+		[AccessedThroughProperty("Label30")]
+		private System.Windows.Forms.Label _Label30;
+		[AccessedThroughProperty("Label31")]
+		private System.Windows.Forms.Label _Label31;
 
 		//NOTE: The following procedure is required by the Windows Form Designer
 		//It can be modified using the Windows Form Designer.  
@@ -207,6 +231,18 @@ namespace TimeMyProject
 			this.Timer9 = new System.Windows.Forms.Timer(this.components);
 			this.Label19 = new System.Windows.Forms.Label();
 			this.GiveFeedbackToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.Label20 = new System.Windows.Forms.Label();
+			this.Label21 = new System.Windows.Forms.Label();
+			this.Label22 = new System.Windows.Forms.Label();
+			this.Label23 = new System.Windows.Forms.Label();
+			this.Label24 = new System.Windows.Forms.Label();
+			this.Label25 = new System.Windows.Forms.Label();
+			this.Label26 = new System.Windows.Forms.Label();
+			this.Label27 = new System.Windows.Forms.Label();
+			this.Label28 = new System.Windows.Forms.Label();
+			this.Label29 = new System.Windows.Forms.Label();
+			this.Label30 = new System.Windows.Forms.Label();
+			this.Label31 = new System.Windows.Forms.Label();
 			this.GroupBox1.SuspendLayout();
 			this.GroupBox2.SuspendLayout();
 			this.GroupBox3.SuspendLayout();
@@ -222,6 +258,8 @@ namespace TimeMyProject
 			//
 			//GroupBox1
 			//
+			this.GroupBox1.Controls.Add(this.Label20);
+			this.GroupBox1.Controls.Add(this.Label21);
 			this.GroupBox1.Controls.Add(this.Button3);
 			this.GroupBox1.Controls.Add(this.Label18);
 			this.GroupBox1.Controls.Add(this.Label1);
@@ -277,6 +315,8 @@ namespace TimeMyProject
 			//
 			//GroupBox2
 			//
+			this.GroupBox2.Controls.Add(this.Label22);
+			this.GroupBox2.Controls.Add(this.Label23);
 			this.GroupBox2.Controls.Add(this.Button4);
 			this.GroupBox2.Controls.Add(this.Label17);
 			this.GroupBox2.Controls.Add(this.Label3);
@@ -330,6 +370,8 @@ namespace TimeMyProject
 			//
 			//GroupBox3
 			//
+			this.GroupBox3.Controls.Add(this.Label26);
+			this.GroupBox3.Controls.Add(this.Label27);
 			this.GroupBox3.Controls.Add(this.Button6);
 			this.GroupBox3.Controls.Add(this.Label15);
 			this.GroupBox3.Controls.Add(this.Label7);
@@ -383,6 +425,8 @@ namespace TimeMyProject
 			//
 			//GroupBox4
 			//
+			this.GroupBox4.Controls.Add(this.Label24);
+			this.GroupBox4.Controls.Add(this.Label25);
 			this.GroupBox4.Controls.Add(this.Button5);
 			this.GroupBox4.Controls.Add(this.Label16);
 			this.GroupBox4.Controls.Add(this.Label5);
@@ -436,6 +480,8 @@ namespace TimeMyProject
 			//
 			//GroupBox5
 			//
+			this.GroupBox5.Controls.Add(this.Label30);
+			this.GroupBox5.Controls.Add(this.Label31);
 			this.GroupBox5.Controls.Add(this.Button8);
 			this.GroupBox5.Controls.Add(this.Label14);
 			this.GroupBox5.Controls.Add(this.Label11);
@@ -489,6 +535,8 @@ namespace TimeMyProject
 			//
 			//GroupBox6
 			//
+			this.GroupBox6.Controls.Add(this.Label28);
+			this.GroupBox6.Controls.Add(this.Label29);
 			this.GroupBox6.Controls.Add(this.Button7);
 			this.GroupBox6.Controls.Add(this.Label13);
 			this.GroupBox6.Controls.Add(this.Label9);
@@ -668,6 +716,126 @@ namespace TimeMyProject
 			this.GiveFeedbackToolStripMenuItem.Name = "GiveFeedbackToolStripMenuItem";
 			this.GiveFeedbackToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
 			this.GiveFeedbackToolStripMenuItem.Text = "Give Feedback";
+			//
+			//Label20
+			//
+			this.Label20.AutoSize = true;
+			this.Label20.Location = new System.Drawing.Point(10, 110);
+			this.Label20.Name = "Label20";
+			this.Label20.Size = new System.Drawing.Size(42, 13);
+			this.Label20.TabIndex = 12;
+			this.Label20.Text = "Ends at";
+			this.Label20.Visible = false;
+			//
+			//Label21
+			//
+			this.Label21.AutoSize = true;
+			this.Label21.Location = new System.Drawing.Point(60, 110);
+			this.Label21.Name = "Label21";
+			this.Label21.Size = new System.Drawing.Size(0, 13);
+			this.Label21.TabIndex = 13;
+			this.Label21.Text = "";
+			this.Label21.Visible = false;
+			//
+			//Label22
+			//
+			this.Label22.AutoSize = true;
+			this.Label22.Location = new System.Drawing.Point(10, 110);
+			this.Label22.Name = "Label22";
+			this.Label22.Size = new System.Drawing.Size(42, 13);
+			this.Label22.TabIndex = 14;
+			this.Label22.Text = "Ends at";
+			this.Label22.Visible = false;
+			//
+			//Label23
+			//
+			this.Label23.AutoSize = true;
+			this.Label23.Location = new System.Drawing.Point(60, 110);
+			this.Label23.Name = "Label23";
+			this.Label23.Size = new System.Drawing.Size(0, 13);
+			this.Label23.TabIndex = 15;
+			this.Label23.Text = "";
+			this.Label23.Visible = false;
+			//
+			//Label24
+			//
+			this.Label24.AutoSize = true;
+			this.Label24.Location = new System.Drawing.Point(10, 110);
+			this.Label24.Name = "Label24";
+			this.Label24.Size = new System.Drawing.Size(42, 13);
+			this.Label24.TabIndex = 16;
+			this.Label24.Text = "Ends at";
+			this.Label24.Visible = false;
+			//
+			//Label25
+			//
+			this.Label25.AutoSize = true;
+			this.Label25.Location = new System.Drawing.Point(60, 110);
+			this.Label25.Name = "Label25";
+			this.Label25.Size = new System.Drawing.Size(0, 13);
+			this.Label25.TabIndex = 17;
+			this.Label25.Text = "";
+			this.Label25.Visible = false;
+			//
+			//Label26
+			//
+			this.Label26.AutoSize = true;
+			this.Label26.Location = new System.Drawing.Point(10, 110);
+			this.Label26.Name = "Label26";
+			this.Label26.Size = new System.Drawing.Size(42, 13);
+			this.Label26.TabIndex = 18;
+			this.Label26.Text = "Ends at";
+			this.Label26.Visible = false;
+			//
+			//Label27
+			//
+			this.Label27.AutoSize = true;
+			this.Label27.Location = new System.Drawing.Point(60, 110);
+			this.Label27.Name = "Label27";
+			this.Label27.Size = new System.Drawing.Size(0, 13);
+			this.Label27.TabIndex = 19;
+			this.Label27.Text = "";
+			this.Label27.Visible = false;
+			//
+			//Label28
+			//
+			this.Label28.AutoSize = true;
+			this.Label28.Location = new System.Drawing.Point(10, 110);
+			this.Label28.Name = "Label28";
+			this.Label28.Size = new System.Drawing.Size(42, 13);
+			this.Label28.TabIndex = 20;
+			this.Label28.Text = "Ends at";
+			this.Label28.Visible = false;
+			//
+			//Label29
+			//
+			this.Label29.AutoSize = true;
+			this.Label29.Location = new System.Drawing.Point(60, 110);
+			this.Label29.Name = "Label29";
+			this.Label29.Size = new System.Drawing.Size(0, 13);
+			this.Label29.TabIndex = 21;
+			this.Label29.Text = "";
+			this.Label29.Visible = false;
+			//
+			//Label30
+			//
+			this.Label30.AutoSize = true;
+			this.Label30.Location = new System.Drawing.Point(10, 110);
+			this.Label30.Name = "Label30";
+			this.Label30.Size = new System.Drawing.Size(42, 13);
+			this.Label30.TabIndex = 22;
+			this.Label30.Text = "Ends at";
+			this.Label30.Visible = false;
+			//
+			//Label31
+			//
+			this.Label31.AutoSize = true;
+			this.Label31.Location = new System.Drawing.Point(60, 110);
+			this.Label31.Name = "Label31";
+			this.Label31.Size = new System.Drawing.Size(0, 13);
+			this.Label31.TabIndex = 23;
+			this.Label31.Text = "";
+			this.Label31.Visible = false;
 			//
 			//Form1
 			//
@@ -1270,6 +1438,66 @@ namespace TimeMyProject
 				}
 			}
 		}
+		internal virtual System.Windows.Forms.Label Label20 {
+			get { return _Label20; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label20 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label21 {
+			get { return _Label21; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label21 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label22 {
+			get { return _Label22; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label22 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label23 {
+			get { return _Label23; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label23 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label24 {
+			get { return _Label24; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label24 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label25 {
+			get { return _Label25; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label25 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label26 {
+			get { return _Label26; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label26 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label27 {
+			get { return _Label27; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label27 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label28 {
+			get { return _Label28; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label28 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label29 {
+			get { return _Label29; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label29 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label30 {
+			get { return _Label30; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label30 = value; }
+		}
+		internal virtual System.Windows.Forms.Label Label31 {
+			get { return _Label31; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _Label31 = value; }
+		}
 		private void HelpToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
 		}
@@ -1386,7 +1614,8 @@ namespace TimeMyProject
 					ApplicationVersion = Application.ProductVersion;
 					if (!NewestVersion.Contains("1.0.0.0")) {
 						My.MyProject.Forms.NewUpdate.Show();
-						this.Hide();
+						// Load runs before the window shows, so the hide waits until it has.
+						this.BeginInvoke(new MethodInvoker(this.Hide));
 					}
 				} catch (Exception ex) {
 					ProjectData.SetProjectError(ex);
@@ -1527,10 +1756,7 @@ namespace TimeMyProject
 				if (My.MySettings.Default.PassSet) {
 					My.MyProject.Forms.Enter3.Show();
 				} else {
-					this.NotifyIcon1.Visible = false;
-					My.MySettings.Default.shutdown = true;
-					My.MySettings.Default.Save();
-					ProjectData.EndApp();
+					this.ExitProperly();
 				}
 			}
 		}
@@ -1619,21 +1845,27 @@ namespace TimeMyProject
 		{
 			if (Label1.Visible) {
 				Timer1.Start();
+				Label21.Text = EndTime(Label2, Label1);
 			}
 			if (Label3.Visible) {
 				Timer2.Start();
+				Label23.Text = EndTime(Label4, Label3);
 			}
 			if (Label7.Visible) {
 				Timer3.Start();
+				Label27.Text = EndTime(Label8, Label7);
 			}
 			if (Label5.Visible) {
 				Timer4.Start();
+				Label25.Text = EndTime(Label6, Label5);
 			}
 			if (Label11.Visible) {
 				Timer5.Start();
+				Label31.Text = EndTime(Label12, Label11);
 			}
 			if (Label9.Visible) {
 				Timer6.Start();
+				Label29.Text = EndTime(Label10, Label9);
 			}
 		}
 		private void RemovePasswordToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
@@ -1783,6 +2015,36 @@ namespace TimeMyProject
 		private void GiveFeedbackToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
 			System.Diagnostics.Process.Start("https://docs.google.com/forms/d/FEEDBACK_FORM_ID/viewform");
+		}
+
+		// Ends the program after marking the close as proper, so the next start restores nothing.
+		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
+		internal void ExitProperly()
+		{
+			this.NotifyIcon1.Visible = false;
+			My.MySettings.Default.shutdown = true;
+			My.MySettings.Default.Save();
+			ProjectData.EndApp();
+		}
+
+		// The clock time at which a timer started now reaches 0:00.
+		private string EndTime(System.Windows.Forms.Label minutes, System.Windows.Forms.Label seconds)
+		{
+			return DateAndTime.Now.AddMinutes(Conversions.ToDouble(minutes.Text)).AddSeconds(Conversions.ToDouble(seconds.Text)).ToLongTimeString();
+		}
+
+		// The six timers in the order the user sees them, Timer 1 to Timer 6: the boxes are not in number order.
+		internal System.Windows.Forms.Label[] MinuteLabels {
+			get { return new System.Windows.Forms.Label[] { Label2, Label4, Label6, Label8, Label10, Label12 }; }
+		}
+		internal System.Windows.Forms.Label[] SecondLabels {
+			get { return new System.Windows.Forms.Label[] { Label1, Label3, Label5, Label7, Label9, Label11 }; }
+		}
+		internal System.Windows.Forms.GroupBox[] TimerBoxes {
+			get { return new System.Windows.Forms.GroupBox[] { GroupBox1, GroupBox2, GroupBox4, GroupBox3, GroupBox6, GroupBox5 }; }
+		}
+		internal System.Windows.Forms.Timer[] Timers {
+			get { return new System.Windows.Forms.Timer[] { Timer1, Timer2, Timer4, Timer3, Timer6, Timer5 }; }
 		}
 	}
 }

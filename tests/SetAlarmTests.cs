@@ -4,13 +4,14 @@ using Xunit;
 
 public class SetAlarmTests : UiTest
 {
-    private static void SetTimer(int timer, int minutes, int seconds)
+    private static SetAlarm SetTimer(int timer, int minutes, int seconds)
     {
         SetAlarm form = MyProject.Forms.SetAlarm;
         form.NumericUpDown1.Value = timer;
         form.NumericUpDown2.Value = minutes;
         form.NumericUpDown3.Value = seconds;
         form.Button1.PerformClick();
+        return form;
     }
 
     [Fact]
@@ -21,12 +22,12 @@ public class SetAlarmTests : UiTest
         main.Button1.PerformClick();
         SetTimer(2, 1, 30);
         main.Button1.PerformClick();
-        SetTimer(5, 0, 10);
+        SetAlarm form = SetTimer(5, 0, 10);
 
         Assert.Equal("1:30", Time(main, 2));
         Assert.Equal("0:10", Time(main, 5));
         Assert.True(main.Label3.Visible && main.Label4.Visible && main.Label9.Visible && main.Label10.Visible);
-        Assert.True(MyProject.Forms.SetAlarm.IsDisposed || !MyProject.Forms.SetAlarm.Visible);
+        Assert.True(form.IsDisposed);
 
         main.Button2.PerformClick();
         Pump(1500);
@@ -40,9 +41,8 @@ public class SetAlarmTests : UiTest
     {
         Form1 main = Start();
         main.Button1.PerformClick();
-        SetAlarm form = MyProject.Forms.SetAlarm;
 
-        SetTimer(1, 0, 0);
+        SetAlarm form = SetTimer(1, 0, 0);
         Pump(100);
 
         Assert.Equal(1, MessageBoxes);

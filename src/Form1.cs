@@ -1626,7 +1626,6 @@ namespace TimeMyProject
 
 			}
 
-			Timer8.Start();
 			Timer7.Start();
 			Label1.Visible = false;
 			Label2.Visible = false;
@@ -1703,6 +1702,7 @@ namespace TimeMyProject
 			GroupBox4.Text = My.MySettings.Default.rename4;
 			GroupBox5.Text = My.MySettings.Default.rename5;
 			GroupBox6.Text = My.MySettings.Default.rename6;
+			Timer8.Start();
 
 			if (My.MySettings.Default.firsttime) {
 				GroupBox1.Text = "Timer 1";

@@ -60,6 +60,8 @@ public class MainWindowTests : UiTest
         main.Dispose();
         MySettings.Default.Reload();
 
+        // The recovery message stays up as a user reads it, longer than Timer8's interval.
+        Answerer.Interval = 300;
         main = Start();
 
         Assert.Equal(1, MessageBoxes);

@@ -14,7 +14,7 @@ using Xunit;
 // and counts them.
 public abstract class UiTest : IDisposable
 {
-    private readonly System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer { Interval = 20 };
+    protected readonly System.Windows.Forms.Timer Answerer = new System.Windows.Forms.Timer { Interval = 20 };
     protected DialogResult Answer = DialogResult.Cancel;
     protected int MessageBoxes;
 
@@ -27,7 +27,7 @@ public abstract class UiTest : IDisposable
             MySettings.Default[setting.Name] = Convert.ChangeType(setting.DefaultValue, setting.PropertyType);
         }
         MySettings.Default.Save();
-        answerer.Tick += (sender, e) =>
+        Answerer.Tick += (sender, e) =>
         {
             foreach (Form form in new ArrayList(Application.OpenForms))
             {
@@ -38,7 +38,7 @@ public abstract class UiTest : IDisposable
                 }
             }
         };
-        answerer.Start();
+        Answerer.Start();
     }
 
     // The program's own start: the default instance of the main window.
@@ -84,7 +84,7 @@ public abstract class UiTest : IDisposable
 
     public void Dispose()
     {
-        answerer.Dispose();
+        Answerer.Dispose();
         DisposeOpenForms();
     }
 }

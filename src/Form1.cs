@@ -1608,9 +1608,13 @@ namespace TimeMyProject
 					string NewestVersion;
 					string ApplicationVersion;
 					HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create("http://updates.example/");
-					HttpWebResponse webresponse = (HttpWebResponse)webRequest.GetResponse();
-					StreamReader sr = new StreamReader(webresponse.GetResponseStream());
-					NewestVersion = sr.ReadToEnd();
+					// Load holds the window until the check ends, so a slow host is given 5 seconds, not 100.
+					webRequest.Timeout = 5000;
+					webRequest.ReadWriteTimeout = 5000;
+					using (HttpWebResponse webresponse = (HttpWebResponse)webRequest.GetResponse())
+					using (StreamReader sr = new StreamReader(webresponse.GetResponseStream())) {
+						NewestVersion = sr.ReadToEnd();
+					}
 					ApplicationVersion = Application.ProductVersion;
 					if (!NewestVersion.Contains("1.0.0.0")) {
 						My.MyProject.Forms.NewUpdate.Show();
@@ -1763,6 +1767,10 @@ namespace TimeMyProject
 
 		private void Form1_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			// Windows ending the session is not held up by the exit prompt; the next start restores the timers.
+			if (e.CloseReason == CloseReason.WindowsShutDown) {
+				return;
+			}
 			e.Cancel = true;
 			this.shutdown();
 		}

@@ -1503,92 +1503,74 @@ namespace TimeMyProject
 		}
 		private void Timer1_Tick(System.Object sender, System.EventArgs e)
 		{
-			int Min = 0;
-			int Sec = 0;
-
-			Min = Conversions.ToInteger(Label1.Text);
-			Sec = Conversions.ToInteger(Label2.Text);
+			int Sec = Conversions.ToInteger(Label1.Text);
+			int Min = Conversions.ToInteger(Label2.Text);
 
 			if (Operators.CompareString(Label1.Text, "0", false) != 0) {
-				Label1.Text = Conversions.ToString(checked(Min - 1));
+				Label1.Text = Conversions.ToString(checked(Sec - 1));
 			} else {
 				Label1.Text = "59";
-				Label2.Text = Conversions.ToString(checked(Sec - 1));
+				Label2.Text = Conversions.ToString(checked(Min - 1));
 			}
 		}
 		private void Timer2_Tick(System.Object sender, System.EventArgs e)
 		{
-			int Min = 0;
-			int Sec = 0;
-
-			Min = Conversions.ToInteger(Label3.Text);
-			Sec = Conversions.ToInteger(Label4.Text);
+			int Sec = Conversions.ToInteger(Label3.Text);
+			int Min = Conversions.ToInteger(Label4.Text);
 
 			if (Operators.CompareString(Label3.Text, "0", false) != 0) {
-				Label3.Text = Conversions.ToString(checked(Min - 1));
+				Label3.Text = Conversions.ToString(checked(Sec - 1));
 			} else {
 				Label3.Text = "59";
-				Label4.Text = Conversions.ToString(checked(Sec - 1));
+				Label4.Text = Conversions.ToString(checked(Min - 1));
 			}
 		}
 		private void Timer3_Tick(System.Object sender, System.EventArgs e)
 		{
-			int Min = 0;
-			int Sec = 0;
-
-			Min = Conversions.ToInteger(Label7.Text);
-			Sec = Conversions.ToInteger(Label8.Text);
+			int Sec = Conversions.ToInteger(Label7.Text);
+			int Min = Conversions.ToInteger(Label8.Text);
 
 			if (Operators.CompareString(Label7.Text, "0", false) != 0) {
-				Label7.Text = Conversions.ToString(checked(Min - 1));
+				Label7.Text = Conversions.ToString(checked(Sec - 1));
 			} else {
 				Label7.Text = "59";
-				Label8.Text = Conversions.ToString(checked(Sec - 1));
+				Label8.Text = Conversions.ToString(checked(Min - 1));
 			}
 		}
 		private void Timer4_Tick(System.Object sender, System.EventArgs e)
 		{
-			int Min = 0;
-			int Sec = 0;
-
-			Min = Conversions.ToInteger(Label5.Text);
-			Sec = Conversions.ToInteger(Label6.Text);
+			int Sec = Conversions.ToInteger(Label5.Text);
+			int Min = Conversions.ToInteger(Label6.Text);
 
 			if (Operators.CompareString(Label5.Text, "0", false) != 0) {
-				Label5.Text = Conversions.ToString(checked(Min - 1));
+				Label5.Text = Conversions.ToString(checked(Sec - 1));
 			} else {
 				Label5.Text = "59";
-				Label6.Text = Conversions.ToString(checked(Sec - 1));
+				Label6.Text = Conversions.ToString(checked(Min - 1));
 			}
 		}
 		private void Timer5_Tick(System.Object sender, System.EventArgs e)
 		{
-			int Min = 0;
-			int Sec = 0;
-
-			Min = Conversions.ToInteger(Label11.Text);
-			Sec = Conversions.ToInteger(Label12.Text);
+			int Sec = Conversions.ToInteger(Label11.Text);
+			int Min = Conversions.ToInteger(Label12.Text);
 
 			if (Operators.CompareString(Label11.Text, "0", false) != 0) {
-				Label11.Text = Conversions.ToString(checked(Min - 1));
+				Label11.Text = Conversions.ToString(checked(Sec - 1));
 			} else {
 				Label11.Text = "59";
-				Label12.Text = Conversions.ToString(checked(Sec - 1));
+				Label12.Text = Conversions.ToString(checked(Min - 1));
 			}
 		}
 		private void Timer6_Tick(System.Object sender, System.EventArgs e)
 		{
-			int Min = 0;
-			int Sec = 0;
-
-			Min = Conversions.ToInteger(Label9.Text);
-			Sec = Conversions.ToInteger(Label10.Text);
+			int Sec = Conversions.ToInteger(Label9.Text);
+			int Min = Conversions.ToInteger(Label10.Text);
 
 			if (Operators.CompareString(Label9.Text, "0", false) != 0) {
-				Label9.Text = Conversions.ToString(checked(Min - 1));
+				Label9.Text = Conversions.ToString(checked(Sec - 1));
 			} else {
 				Label9.Text = "59";
-				Label10.Text = Conversions.ToString(checked(Sec - 1));
+				Label10.Text = Conversions.ToString(checked(Min - 1));
 			}
 		}
 		private void Button1_Click(System.Object sender, System.EventArgs e)

@@ -84,8 +84,8 @@ namespace TimeMyProject
 		private System.Windows.Forms.Button _Button1;
 		[AccessedThroughProperty("MenuStrip1")]
 		private System.Windows.Forms.MenuStrip _MenuStrip1;
-		[AccessedThroughProperty("ExitToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _ExitToolStripMenuItem;
+		[AccessedThroughProperty("EditToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _EditToolStripMenuItem;
 		[AccessedThroughProperty("HelpToolStripMenuItem")]
 		private System.Windows.Forms.ToolStripMenuItem _HelpToolStripMenuItem;
 		[AccessedThroughProperty("Timer2")]
@@ -98,8 +98,8 @@ namespace TimeMyProject
 		private System.Windows.Forms.Timer _Timer5;
 		[AccessedThroughProperty("Timer6")]
 		private System.Windows.Forms.Timer _Timer6;
-		[AccessedThroughProperty("ExitToolStripMenuItem1")]
-		private System.Windows.Forms.ToolStripMenuItem _ExitToolStripMenuItem1;
+		[AccessedThroughProperty("RenameToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _RenameToolStripMenuItem;
 		[AccessedThroughProperty("Timer7")]
 		private System.Windows.Forms.Timer _Timer7;
 		[AccessedThroughProperty("AboutToolStripMenuItem")]
@@ -212,8 +212,8 @@ namespace TimeMyProject
 			this.Label10 = new System.Windows.Forms.Label();
 			this.Button1 = new System.Windows.Forms.Button();
 			this.MenuStrip1 = new System.Windows.Forms.MenuStrip();
-			this.ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.ExitToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			this.EditToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.RenameToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.AddPasswordToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.RemovePasswordToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -600,7 +600,7 @@ namespace TimeMyProject
 			//MenuStrip1
 			//
 			this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.ExitToolStripMenuItem,
+			this.EditToolStripMenuItem,
 			this.HelpToolStripMenuItem});
 			this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
 			this.MenuStrip1.Name = "MenuStrip1";
@@ -608,21 +608,21 @@ namespace TimeMyProject
 			this.MenuStrip1.TabIndex = 5;
 			this.MenuStrip1.Text = "MenuStrip1";
 			//
-			//ExitToolStripMenuItem
+			//EditToolStripMenuItem
 			//
-			this.ExitToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.ExitToolStripMenuItem1,
+			this.EditToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.RenameToolStripMenuItem,
 			this.AddPasswordToolStripMenuItem,
 			this.RemovePasswordToolStripMenuItem});
-			this.ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
-			this.ExitToolStripMenuItem.Size = new System.Drawing.Size(39, 20);
-			this.ExitToolStripMenuItem.Text = "Edit";
+			this.EditToolStripMenuItem.Name = "EditToolStripMenuItem";
+			this.EditToolStripMenuItem.Size = new System.Drawing.Size(39, 20);
+			this.EditToolStripMenuItem.Text = "Edit";
 			//
-			//ExitToolStripMenuItem1
+			//RenameToolStripMenuItem
 			//
-			this.ExitToolStripMenuItem1.Name = "ExitToolStripMenuItem1";
-			this.ExitToolStripMenuItem1.Size = new System.Drawing.Size(170, 22);
-			this.ExitToolStripMenuItem1.Text = "Rename";
+			this.RenameToolStripMenuItem.Name = "RenameToolStripMenuItem";
+			this.RenameToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
+			this.RenameToolStripMenuItem.Text = "Rename";
 			//
 			//AddPasswordToolStripMenuItem
 			//
@@ -1064,17 +1064,17 @@ namespace TimeMyProject
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _MenuStrip1 = value; }
 		}
-		internal virtual System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem {
-			get { return _ExitToolStripMenuItem; }
+		internal virtual System.Windows.Forms.ToolStripMenuItem EditToolStripMenuItem {
+			get { return _EditToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler value_1 = this.ExitToolStripMenuItem_Click;
-				if (_ExitToolStripMenuItem != null) {
-					_ExitToolStripMenuItem.Click -= value_1;
+				EventHandler value_1 = this.EditToolStripMenuItem_Click;
+				if (_EditToolStripMenuItem != null) {
+					_EditToolStripMenuItem.Click -= value_1;
 				}
-				_ExitToolStripMenuItem = value;
-				if (_ExitToolStripMenuItem != null) {
-					_ExitToolStripMenuItem.Click += value_1;
+				_EditToolStripMenuItem = value;
+				if (_EditToolStripMenuItem != null) {
+					_EditToolStripMenuItem.Click += value_1;
 				}
 			}
 		}
@@ -1162,17 +1162,17 @@ namespace TimeMyProject
 				}
 			}
 		}
-		internal virtual System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem1 {
-			get { return _ExitToolStripMenuItem1; }
+		internal virtual System.Windows.Forms.ToolStripMenuItem RenameToolStripMenuItem {
+			get { return _RenameToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler value_1 = this.ExitToolStripMenuItem1_Click;
-				if (_ExitToolStripMenuItem1 != null) {
-					_ExitToolStripMenuItem1.Click -= value_1;
+				EventHandler value_1 = this.RenameToolStripMenuItem_Click;
+				if (_RenameToolStripMenuItem != null) {
+					_RenameToolStripMenuItem.Click -= value_1;
 				}
-				_ExitToolStripMenuItem1 = value;
-				if (_ExitToolStripMenuItem1 != null) {
-					_ExitToolStripMenuItem1.Click += value_1;
+				_RenameToolStripMenuItem = value;
+				if (_RenameToolStripMenuItem != null) {
+					_RenameToolStripMenuItem.Click += value_1;
 				}
 			}
 		}
@@ -1816,10 +1816,10 @@ namespace TimeMyProject
 				My.MyProject.Forms.Done.Label6.Text = GroupBox5.Text;
 			}
 		}
-		private void ExitToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
+		private void EditToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
 		}
-		private void ExitToolStripMenuItem1_Click(System.Object sender, System.EventArgs e)
+		private void RenameToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
 			My.MyProject.Forms.Rename.Show();
 		}

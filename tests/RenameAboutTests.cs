@@ -6,7 +6,7 @@ public class RenameAboutTests : UiTest
 {
     private static void Rename(Form1 main, int timer, string name)
     {
-        main.ExitToolStripMenuItem1.PerformClick();
+        main.RenameToolStripMenuItem.PerformClick();
         Rename form = MyProject.Forms.Rename;
         form.NumericUpDown1.Value = timer;
         form.TextBox1.Text = name;

@@ -1588,7 +1588,6 @@ namespace TimeMyProject
 			if (Operators.CompareString(Label19.Text, "test", false) == 0) {
 				try {
 					string NewestVersion;
-					string ApplicationVersion;
 					HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create("http://updates.example/");
 					// Load holds the window until the check ends, so a slow host is given 5 seconds, not 100.
 					webRequest.Timeout = 5000;
@@ -1597,7 +1596,6 @@ namespace TimeMyProject
 					using (StreamReader sr = new StreamReader(webresponse.GetResponseStream())) {
 						NewestVersion = sr.ReadToEnd();
 					}
-					ApplicationVersion = Application.ProductVersion;
 					if (!NewestVersion.Contains("1.0.0.0")) {
 						My.MyProject.Forms.NewUpdate.Show();
 						// Load runs before the window shows, so the hide waits until it has.
@@ -1605,8 +1603,6 @@ namespace TimeMyProject
 					}
 				} catch (Exception ex) {
 					ProjectData.SetProjectError(ex);
-					Exception e2 = ex;
-
 					ProjectData.ClearProjectError();
 				}
 
@@ -1735,7 +1731,6 @@ namespace TimeMyProject
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		public void shutdown()
 		{
 			if (Interaction.MsgBox("Are you sure you want to exit? All of your timers will stop and be deleted.", MsgBoxStyle.OkCancel, "Exit?") == MsgBoxResult.Ok) {
@@ -1916,7 +1911,7 @@ namespace TimeMyProject
 		}
 		private void Button3_Click_2(System.Object sender, System.EventArgs e)
 		{
-			if (Label3.Visible == true) {
+			if (Label3.Visible) {
 				Interaction.MsgBox("Yes", MsgBoxStyle.OkOnly, null);
 			} else {
 				Interaction.MsgBox("No", MsgBoxStyle.OkOnly, null);
@@ -1933,7 +1928,7 @@ namespace TimeMyProject
 		{
 			if (My.MySettings.Default.PassSet) {
 				My.MyProject.Forms.Enter5.Show();
-				My.MySettings.Default.deletenumber = Conversions.ToString(1);
+				My.MySettings.Default.deletenumber = "1";
 			} else {
 				Label1.Visible = false;
 				Label2.Visible = false;
@@ -1944,7 +1939,7 @@ namespace TimeMyProject
 		{
 			if (My.MySettings.Default.PassSet) {
 				My.MyProject.Forms.Enter5.Show();
-				My.MySettings.Default.deletenumber = Conversions.ToString(2);
+				My.MySettings.Default.deletenumber = "2";
 			} else {
 				Label3.Visible = false;
 				Label4.Visible = false;
@@ -1955,7 +1950,7 @@ namespace TimeMyProject
 		{
 			if (My.MySettings.Default.PassSet) {
 				My.MyProject.Forms.Enter5.Show();
-				My.MySettings.Default.deletenumber = Conversions.ToString(3);
+				My.MySettings.Default.deletenumber = "3";
 			} else {
 				Label5.Visible = false;
 				Label6.Visible = false;
@@ -1966,7 +1961,7 @@ namespace TimeMyProject
 		{
 			if (My.MySettings.Default.PassSet) {
 				My.MyProject.Forms.Enter5.Show();
-				My.MySettings.Default.deletenumber = Conversions.ToString(4);
+				My.MySettings.Default.deletenumber = "4";
 			} else {
 				Label7.Visible = false;
 				Label8.Visible = false;
@@ -1977,7 +1972,7 @@ namespace TimeMyProject
 		{
 			if (My.MySettings.Default.PassSet) {
 				My.MyProject.Forms.Enter5.Show();
-				My.MySettings.Default.deletenumber = Conversions.ToString(5);
+				My.MySettings.Default.deletenumber = "5";
 			} else {
 				Label9.Visible = false;
 				Label10.Visible = false;
@@ -1988,7 +1983,7 @@ namespace TimeMyProject
 		{
 			if (My.MySettings.Default.PassSet) {
 				My.MyProject.Forms.Enter5.Show();
-				My.MySettings.Default.deletenumber = Conversions.ToString(6);
+				My.MySettings.Default.deletenumber = "6";
 			} else {
 				Label11.Visible = false;
 				Label12.Visible = false;

@@ -70,11 +70,9 @@ namespace TimeMyProject
             this.Button1.TabIndex = 3;
             this.Button1.Text = "OK";
             this.Button1.UseVisualStyleBackColor = true;
-            global::System.Drawing.SizeF __autoScaleDimension = new global::System.Drawing.SizeF(6f, 13f);
-            this.AutoScaleDimensions = __autoScaleDimension;
+            this.AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
-            global::System.Drawing.Size __clientSize = new global::System.Drawing.Size(268, 192);
-            this.ClientSize = __clientSize;
+            this.ClientSize = new global::System.Drawing.Size(268, 192);
             this.Controls.Add(this.Button1);
             this.Controls.Add(this.CheckBox2);
             this.Controls.Add(this.CheckBox1);

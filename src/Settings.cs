@@ -86,7 +86,7 @@ namespace TimeMyProject
         /// </summary>
         private void Settings_Load(object sender, global::System.EventArgs e)
         {
-            if (My.MySettingsProperty.Settings.endtimeshow == true)
+            if (My.MySettingsProperty.Settings.endtimeshow)
             {
                 this.CheckBox1.Checked = true;
             }
@@ -94,7 +94,7 @@ namespace TimeMyProject
             {
                 this.CheckBox1.Checked = false;
             }
-            if (My.MySettingsProperty.Settings.deletebuttons == true)
+            if (My.MySettingsProperty.Settings.deletebuttons)
             {
                 this.CheckBox2.Checked = true;
             }
